@@ -1,0 +1,85 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Dynamics.GP {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PaymentCardDetail", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.GP")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ReceivablesPaymentCardDetail))]
+    public class PaymentCardDetail : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private Microsoft.Dynamics.Common.MoneyAmount AmountField;
+        
+        private System.Nullable<System.DateTime> DateField;
+        
+        private string NumberField;
+        
+        private string ReceiptNumberField;
+        
+        private PaymentCardTypeKey TypeKeyField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public Microsoft.Dynamics.Common.MoneyAmount Amount {
+            get {
+                return this.AmountField;
+            }
+            set {
+                this.AmountField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> Date {
+            get {
+                return this.DateField;
+            }
+            set {
+                this.DateField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Number {
+            get {
+                return this.NumberField;
+            }
+            set {
+                this.NumberField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string ReceiptNumber {
+            get {
+                return this.ReceiptNumberField;
+            }
+            set {
+                this.ReceiptNumberField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public PaymentCardTypeKey TypeKey {
+            get {
+                return this.TypeKeyField;
+            }
+            set {
+                this.TypeKeyField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

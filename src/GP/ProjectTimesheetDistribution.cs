@@ -1,0 +1,22 @@
+namespace Microsoft.Dynamics.GP {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProjectTimesheetDistribution", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.GP")]
+    public partial class ProjectTimesheetDistribution : Microsoft.Dynamics.GP.ProjectDistributionBase {
+        
+        private Microsoft.Dynamics.GP.ProjectTimesheetDistributionKey KeyField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public Microsoft.Dynamics.GP.ProjectTimesheetDistributionKey Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+    }
+}

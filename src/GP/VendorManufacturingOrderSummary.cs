@@ -1,0 +1,10 @@
+namespace Microsoft.Dynamics.GP {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VendorManufacturingOrderSummary", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.GP")]
+    public class VendorManufacturingOrderSummary : ManufacturingOrderDocumentSummary {
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.ServiceProcess;
+
+namespace GpExportProxy
+{
+	class Program
+    {
+        public const string logFileName = "!gpProxyLogs.log";
+        public const string logFileServerPattern = "{0}\\ZENDAREL Streamline\\ZENDAREL Streamline Server\\!gpProxyLogs.log";
+        public const string logFileClientPattern = "{0}\\ZENDAREL Streamline\\ZENDAREL Streamline\\!gpProxyLogs.log";
+        public const string ServiceName = "ZENDAREL Streamline Gp Export Proxy";
+
+        public const string gpPipeNameClient = "gpproxy-streamline-client";
+        public const string gpPipeNameServer = "gpproxy-streamline-server";
+
+		public class Service : ServiceBase
+        {
+            private string programDataPath;
+
+            public Service(string programDataPath)
+            {
+                ServiceName = Program.ServiceName;
+                this.programDataPath = programDataPath;
+            }
+
+            protected override void OnStart(string[] args)
+            {
+                try
+                {
+                    var logFilePath = string.Format(logFileServerPattern, programDataPath);
+
+                    processOrders(gpPipeNameServer, logFilePath);
+                }
+                finally
+                {
+                    Stop();
+                }
+            }
+        }
+
+		private static void processOrders(string GP_PIPE_NAME, string logFilePath)
+        {
+            var exporter = new Exporter(GP_PIPE_NAME, logFilePath);
+            
+            exporter.processOrders();
+        }
+
+		private static void Main(string[] args)
+        {
+            var programDataPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+
+            if (!Environment.UserInteractive)
+            {
+                ServiceBase.Run(new Service(programDataPath));
+                return;
+            }
+
+            var logFilePath = string.Format(logFileClientPattern, programDataPath);
+            processOrders(gpPipeNameClient, logFilePath);
+        }
+	}
+}
