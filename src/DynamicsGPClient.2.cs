@@ -12,7 +12,7 @@ using Microsoft.Dynamics.Common;
 /// <summary>
 /// Client-proxy implementation for the Dynamics GP Data Management Service.
 /// </summary>
-public partial class DynamicsGPClient : System.ServiceModel.ClientBase<Microsoft.Dynamics.DynamicsGP>, Microsoft.Dynamics.DynamicsGP {
+public partial class DynamicsGPClient : System.ServiceModel.ClientBase<DynamicsGP>, DynamicsGP {
     #region Pass-through methods to the generated DynamicsGP class
     #region Employee
     /// <summary>

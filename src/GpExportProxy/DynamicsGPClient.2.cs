@@ -2,9 +2,7 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;
 
-namespace GpExportProxy
-{
-    public partial class DynamicsGPClient : System.ServiceModel.ClientBase<GpExportProxy.DynamicsGP>, GpExportProxy.DynamicsGP
+    public partial class DynamicsGPClient : System.ServiceModel.ClientBase<DynamicsGP>, DynamicsGP
     {
         /// <summary>
         /// Every member of this class forwards one call to the service channel and adds no checks,
@@ -611,4 +609,3 @@ namespace GpExportProxy
             return base.Channel.GetSalesQuoteListAsync(criteria, context);
         }
     }
-}

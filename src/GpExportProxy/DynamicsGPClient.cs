@@ -5,8 +5,6 @@ using System.ServiceModel.Description;
 using Microsoft.Dynamics.Common;
 using Microsoft.Dynamics.Security;
 
-namespace GpExportProxy
-{
     /// <summary>
     /// WCF client for the Dynamics GP web service.
     /// Each operation forwards the call to the service channel.
@@ -672,4 +670,3 @@ namespace GpExportProxy
 
         #endregion
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace frbcdntechpayroll.syrodex.com {
     
     
     public partial class DynamicsGPClient : System.ServiceModel.ClientBase<DynamicsGP>, DynamicsGP {
@@ -553,6 +552,5 @@ namespace frbcdntechpayroll.syrodex.com {
             return base.Channel.CreateEmployeeAsync(employee, context, policy);
         }
     }
-}
 
 #pragma warning restore 1591
