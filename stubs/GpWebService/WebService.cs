@@ -322,10 +322,10 @@ namespace GpWebService
             var copy = Activator.CreateInstance(type);
             foreach (var property in type.GetProperties().Where(p => p.CanWrite))
             {
-                var from = source.GetType().GetProperty(property.Name);
-                if (from != null && property.PropertyType.IsAssignableFrom(from.PropertyType))
+                var value = source.GetType().GetProperty(property.Name)?.GetValue(source);
+                if (property.PropertyType.IsInstanceOfType(value))
                 {
-                    property.SetValue(copy, from.GetValue(source));
+                    property.SetValue(copy, value);
                 }
             }
 
