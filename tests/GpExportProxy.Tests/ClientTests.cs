@@ -1,7 +1,4 @@
 using System;
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using GpWebService;
 using Microsoft.Dynamics.Common;
@@ -18,11 +15,7 @@ namespace GpExportProxy.Tests
 
         public ClientTests()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            service = new WebService("127.0.0.1", port);
+            service = new WebService("127.0.0.1", ExportTests.FreePort());
             service.Start();
             client = new DynamicsGPClient("GPWebService", service.Address);
         }

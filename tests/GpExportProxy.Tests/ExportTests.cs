@@ -31,7 +31,7 @@ namespace GpExportProxy.Tests
             return directory.FullName;
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
