@@ -15,8 +15,7 @@ namespace GpExportProxy.Tests
 
         public ClientTests()
         {
-            service = new WebService("127.0.0.1", ExportTests.FreePort());
-            service.Start();
+            service = ExportTests.StartWebService();
             client = new DynamicsGPClient("GPWebService", service.Address);
         }
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Threading.Tasks;
 using GpExportProxy;
 using GpWebService;
@@ -31,13 +30,20 @@ namespace GpExportProxy.Tests
             return directory.FullName;
         }
 
-        internal static int FreePort()
+        private static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             var port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        internal static WebService StartWebService()
+        {
+            var service = new WebService("127.0.0.1", FreePort());
+            service.Start();
+            return service;
         }
 
         private static string Send(string pipeName, string request)
@@ -115,12 +121,10 @@ namespace GpExportProxy.Tests
         [Fact]
         public void RefusedOrderIsLoggedAndLeftOut()
         {
-            var port = FreePort();
-            var service = new WebService("127.0.0.1", port);
-            service.Start();
+            var service = StartWebService();
             try
             {
-                var reply = Export(Request(port,
+                var reply = Export(Request(new Uri(service.Address).Port,
                     new { vendorCode = "V1", location = "W", arrivalDate = DateTime.Today, items = new[] { new { itemCode = "A", qty = 0, id = 1 } } },
                     new { vendorCode = "V2", location = "W", arrivalDate = DateTime.Today, items = new[] { new { itemCode = "B", qty = 4, id = 2 } } }),
                     out var log);
@@ -138,12 +142,10 @@ namespace GpExportProxy.Tests
         [Fact]
         public void RequestWithoutPurchaseOrdersIsAnsweredWithAnError()
         {
-            var port = FreePort();
-            var service = new WebService("127.0.0.1", port);
-            service.Start();
+            var service = StartWebService();
             try
             {
-                Assert.Equal("{\"errorMessage\":\"Invalid json file\"}", Export(Request(port), out _));
+                Assert.Equal("{\"errorMessage\":\"Invalid json file\"}", Export(Request(new Uri(service.Address).Port), out _));
             }
             finally
             {
