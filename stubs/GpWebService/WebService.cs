@@ -317,6 +317,7 @@ namespace GpWebService
         }
 
         // A summary or changed key made from a stored object: the properties that both types have.
+        // A non-nullable enum that the source leaves without a value takes the enum's first named value.
         private static object Copy(object source, Type type)
         {
             var copy = Activator.CreateInstance(type);
@@ -326,6 +327,10 @@ namespace GpWebService
                 if (property.PropertyType.IsInstanceOfType(value))
                 {
                     property.SetValue(copy, value);
+                }
+                else if (property.PropertyType.IsEnum && Enum.GetValues(property.PropertyType).Length > 0)
+                {
+                    property.SetValue(copy, Enum.GetValues(property.PropertyType).GetValue(0));
                 }
             }
 

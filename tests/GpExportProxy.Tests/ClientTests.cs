@@ -45,6 +45,7 @@ namespace GpExportProxy.Tests
             };
             client.CreatePurchaseOrder(order, context, policy);
             Assert.Equal("BOLT", client.GetPurchaseOrderByKey(order.Key, context).Lines[0].ItemKey.Id);
+            Assert.Equal("ACME", Assert.Single(client.GetPurchaseOrderList(new PurchaseOrderCriteria(), context)).VendorKey.Id);
             client.VoidPurchaseOrder(order.Key, context, policy);
             Assert.Empty(client.GetPurchaseOrderList(new PurchaseOrderCriteria(), context));
         }
