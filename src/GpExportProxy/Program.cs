@@ -1,5 +1,6 @@
 using System;
 using System.ServiceProcess;
+using System.Threading;
 
 namespace GpExportProxy
 {
@@ -16,6 +17,7 @@ namespace GpExportProxy
 		public class Service : ServiceBase
         {
             private string programDataPath;
+            private volatile bool stopping;
 
             public Service(string programDataPath)
             {
@@ -25,16 +27,29 @@ namespace GpExportProxy
 
             protected override void OnStart(string[] args)
             {
-                try
+                stopping = false;
+                var worker = new Thread(() =>
                 {
-                    var logFilePath = string.Format(logFileServerPattern, programDataPath);
+                    try
+                    {
+                        var logFilePath = string.Format(logFileServerPattern, programDataPath);
 
-                    processOrders(gpPipeNameServer, logFilePath);
-                }
-                finally
-                {
-                    Stop();
-                }
+                        while (!stopping)
+                            processOrders(gpPipeNameServer, logFilePath);
+                    }
+                    finally
+                    {
+                        if (!stopping)
+                            Stop();
+                    }
+                });
+                worker.IsBackground = true;
+                worker.Start();
+            }
+
+            protected override void OnStop()
+            {
+                stopping = true;
             }
         }
 

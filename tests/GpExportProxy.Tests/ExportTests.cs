@@ -107,6 +107,7 @@ namespace GpExportProxy.Tests
                 Assert.Equal(new[] { "ACETRAVE0001", "ADVANCED0001" }, orders.Select(x => x.VendorKey.Id));
                 Assert.Equal(new[] { "100XLG", "128 SDRAM" }, orders[0].Lines.Select(x => x.ItemKey.Id));
                 Assert.Equal(10m, orders[1].Lines[0].QuantityOrdered.Value);
+                Assert.Equal(reply.ToString(), JObject.Parse(Send("gpproxy-streamline-server", request)).ToString());
             }
             finally
             {
