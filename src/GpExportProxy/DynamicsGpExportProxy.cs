@@ -88,11 +88,11 @@ namespace GpExportProxy
             return result;
         }
 
-        private List<int> exportPlannedOrders(DynamicsGPClient dynamicsGpClient, CompanyKey companyKey, JsonParseClass.PurchaseOrder[] purchaseOrders)
+        private List<int> exportPurchaseOrders(DynamicsGPClient dynamicsGpClient, CompanyKey companyKey, JsonParseClass.PurchaseOrder[] purchaseOrders)
         {
-            var context20 = new Context {OrganizationKey = companyKey};
+            var context = new Context {OrganizationKey = companyKey};
             var keys = new List<int>();
-            var policy = dynamicsGpClient.GetPolicyByOperation("CreatePurchaseOrder", context20);
+            var policy = dynamicsGpClient.GetPolicyByOperation("CreatePurchaseOrder", context);
 
             logWriter.WriteLine("Policy read successfully");
 
@@ -102,7 +102,7 @@ namespace GpExportProxy
 
                 try
                 {
-                    dynamicsGpClient.CreatePurchaseOrder(order, context20, policy);
+                    dynamicsGpClient.CreatePurchaseOrder(order, context, policy);
 
                     keys.AddRange(purchaseOrder.items.Select(x => x.id));
                 }
@@ -138,7 +138,7 @@ namespace GpExportProxy
                 var companyKey = new CompanyKey { Id = auth.companyKey };
                 if (jsonRequest.purchaseOrders != null)
                 {
-                    keys = exportPlannedOrders(client, companyKey, jsonRequest.purchaseOrders);
+                    keys = exportPurchaseOrders(client, companyKey, jsonRequest.purchaseOrders);
                 }
                 else
                 {
