@@ -75,17 +75,13 @@ namespace GpExportProxy
 
         private PurchaseOrder createPurchaseOrder(JsonParseClass.PurchaseOrder purchaseOrder, CompanyKey companyKey)
         {
-            var lines = createPurchaseOrderLines(purchaseOrder);
-
-            var result = new PurchaseOrder
+            return new PurchaseOrder
             {
                 Key = new PurchaseTransactionKey { CompanyKey = companyKey },
                 RequestedDate = purchaseOrder.arrivalDate,
                 VendorKey = new VendorKey { Id = purchaseOrder.vendorCode },
-                Lines = lines
+                Lines = createPurchaseOrderLines(purchaseOrder)
             };
-
-            return result;
         }
 
         private List<int> exportPurchaseOrders(DynamicsGPClient dynamicsGpClient, CompanyKey companyKey, JsonParseClass.PurchaseOrder[] purchaseOrders)
@@ -146,8 +142,7 @@ namespace GpExportProxy
                 }
             }
 
-            var response = new TransactionResponse { transactions = keys == null ? new int [0] : keys.ToArray()};
-            return JsonConvert.SerializeObject(response);
+            return JsonConvert.SerializeObject(new TransactionResponse { transactions = keys == null ? new int [0] : keys.ToArray()});
         }
 
         public void processOrders()
@@ -174,8 +169,7 @@ namespace GpExportProxy
                 }
                 catch (Exception ex)
                 {
-                    var outStringError = JsonConvert.SerializeObject(new ErrorMessage {errorMessage = ex.Message});
-                    io.WriteString(outStringError);
+                    io.WriteString(JsonConvert.SerializeObject(new ErrorMessage {errorMessage = ex.Message}));
                 }
 
                 logWriter.WriteLine("End of work");
@@ -203,7 +197,7 @@ namespace GpExportProxy
             var lenBuf = new byte[int32Size];
             ioStream.Read(lenBuf, 0, int32Size);
 
-            uint len = (uint)new BinaryReader(new MemoryStream(lenBuf)).ReadUInt32();
+            uint len = new BinaryReader(new MemoryStream(lenBuf)).ReadUInt32();
             if (len > int.MaxValue)
             {
                 throw new OverflowException("Request size exceeds allowed");

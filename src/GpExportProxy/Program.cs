@@ -55,9 +55,7 @@ namespace GpExportProxy
 
 		private static void processOrders(string GP_PIPE_NAME, string logFilePath)
         {
-            var exporter = new Exporter(GP_PIPE_NAME, logFilePath);
-            
-            exporter.processOrders();
+            new Exporter(GP_PIPE_NAME, logFilePath).processOrders();
         }
 
 		private static void Main(string[] args)
