@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.GP {
         
         private Microsoft.Dynamics.Common.MoneyAmount NetProfitAmountField;
         
-        private Microsoft.Dynamics.Common.Quantity OverheadPercentField;
+        private Microsoft.Dynamics.Common.Percent OverheadPercentField;
         
         private Microsoft.Dynamics.Common.Percent ProfitPercentField;
         
@@ -35,7 +35,7 @@ namespace Microsoft.Dynamics.GP {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Microsoft.Dynamics.Common.Quantity OverheadPercent {
+        public Microsoft.Dynamics.Common.Percent OverheadPercent {
             get {
                 return this.OverheadPercentField;
             }
